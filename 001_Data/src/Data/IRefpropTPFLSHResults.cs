@@ -1,0 +1,12 @@
+using System.ComponentModel;
+using ObreTia.OBROREL.Refprop.Calculator.Editors;
+
+namespace ObreTia.OBROREL.Refprop.Calculator.Data
+{
+	public enum RefPropErrorStatuses
+	{
+		[Description("Results OK")] OK = 0,
+		[Description("Warning - Results Questionable")] Warning = -1,
+		[Description("Error - Calculations Impossible")] Error = 1
+	}
+}

@@ -1,0 +1,12 @@
+namespace ObreTia.OBROREL.Refprop.Calculator.Data
+{
+    public enum TempConversionTypes
+    {
+        FahrenheitToCelsius,
+        CelsiusToFahrenheit,
+        FahrenheitToKelvin,
+        KelvinToFahrenheit,
+        CelsiusToKelvin,
+        KelvinToCelsius
+    }
+}

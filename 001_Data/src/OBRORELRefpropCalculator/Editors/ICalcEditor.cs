@@ -1,0 +1,13 @@
+using ObreTia.CoreBusinessLibrary;
+
+namespace ObreTia.OBROREL.Refprop.Calculator.Editors
+{
+    public interface ICalcEditor
+    {
+        void RunCalculation();
+        void PrintCalculation();
+
+        bool CalculationHasRun { get; }
+
+    }
+}
