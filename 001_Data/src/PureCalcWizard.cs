@@ -6,8 +6,6 @@ using DevExpress.XtraEditors;
 using ObreTia.CoreBusinessLibrary.Application;
 
 using ObreTia.OBROREL.Refprop.Calculator.Data;
-using ObreTia.WinForms.BaseControls;
-using ObreTia.DALLibrary;
 
 using DevExpress.XtraEditors.Controls;
 

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 
 using ObreTia.OBROREL.Refprop.Library;
 
-using ObreTia.GarsaZo.Data;
-
 namespace ObreTia.OBROREL.Refprop.Calculator.Data
 {
     /// <summary>
