@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using DevExpress.XtraGrid;
+using DevExpress.XtraWizard;
+using ObreTia.CoreBusinessLibrary.Application;
+using ObreTia.OBROREL.Refprop.Calculator;
+using ObreTia.OBROREL.Refprop.Calculator.Data;
+using Xunit;
+
+namespace ObreTia.OBROREL.Refprop.Tests
+{
+    /// <summary>
+    /// The pure-gas job: Pure Calc wizard, PureGasCalcEditor's Calculate and Print Report, and the status rules it shows.
+    /// </summary>
+    public class PureGasJobTests
+    {
+        [Fact]
+        public void PureCalc_FromWizardToEditor_CalculatesAndPrints()
+        {
+            using (PureCalcWizard wizard = new PureCalcWizard(new AppSession(FormDriver.ApplicationName)))
+            {
+                FormDriver.Choose(wizard, "lueCylinderSizes", "CylinderSizeCode", "T");
+                FormDriver.Choose(wizard, "luePureGas", "ChemCode", "N2");
+                PureGasCalculation calculation = wizard.CurrentPureGas;
+                Assert.Equal(49.1, calculation.CylinderVolume);
+                Assert.Equal("NITROGEN", calculation.PureGas.RefPropComponentName);
+
+                WizardControl wizardControl = FormDriver.Field<WizardControl>(wizard, "wizardControl1");
+                wizardControl.PerformNext();
+                Assert.Same(FormDriver.Field<BaseWizardPage>(wizard, "wpCompletion"), wizardControl.SelectedPage);
+                List<PropertyValuePair> summary = Assert.IsType<List<PropertyValuePair>>(FormDriver.Field<GridControl>(wizard, "gcSummary").DataSource);
+                Assert.Contains(summary, p => p.Property == "Pure Gas Chem Code" && p.Value == "N2");
+
+                using (PureGasCalcEditor editor = new PureGasCalcEditor(calculation))
+                {
+                    editor.RunCalculation();
+
+                    Assert.True(editor.CalculationHasRun);
+                    Assert.True(calculation.CalculatedMixPressure_MPa > 0);
+                    Assert.Equal("SUPERCRITICAL", calculation.Phase);
+                    Assert.Single(FormDriver.CloseDialogs(editor.PrintCalculation));
+                }
+            }
+        }
+
+        [Fact]
+        public void Wizard_StaysOnThePage_WhenNoGasIsChosen()
+        {
+            using (PureCalcWizard wizard = new PureCalcWizard(new AppSession(FormDriver.ApplicationName)))
+            {
+                FormDriver.Choose(wizard, "lueCylinderSizes", "CylinderSizeCode", "T");
+                WizardControl wizardControl = FormDriver.Field<WizardControl>(wizard, "wizardControl1");
+
+                Assert.Equal(new[] { "Properties Not Set Properly" }, FormDriver.CloseDialogs(wizardControl.PerformNext));
+                Assert.Same(FormDriver.Field<BaseWizardPage>(wizard, "wpMainMixSetup"), wizardControl.SelectedPage);
+            }
+        }
+
+        [Theory]
+        [InlineData(1500.0, "OK", "NO")]
+        [InlineData(2100.0, "OK - WITHIN 10% OVERFILL", "YES")]
+        [InlineData(2300.0, "WARNING OVER MAX PSIG", "NO")]
+        public void PressureStatus_AgainstMaxAndOverfill(double pressurePSIG, string overMaxText, string within10PercentText)
+        {
+            PureGasCalculation calculation = new PureGasCalculation { CylinderMaxPressurePSIG = 2000.0, ShouldAllow10PercentOverfill = true };
+            calculation.CalculatedMixPressure_MPa = (pressurePSIG + ConversionUtils.cn_PSIAtmosphereConstant) / ConversionUtils.cn_MPaToPSIConstant;
+
+            Assert.Equal(overMaxText, calculation.IsCalculatedPressureOverMaxText);
+            Assert.Equal(within10PercentText, calculation.IsCalculatedPressureWithin10PercentLimitText);
+        }
+    }
+}
