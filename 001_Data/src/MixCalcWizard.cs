@@ -187,25 +187,12 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             gasComponent.MolecularWeight_g_per_mol = moleWeight;
 
             // Hazard flags
-            gasComponent.IsFlammable = GetRowFlag(selectedData, "IsFlammable");
-            gasComponent.IsOxidizer = GetRowFlag(selectedData, "IsOxidizer");
-            gasComponent.IsPyrophoric = GetRowFlag(selectedData, "IsPyrophoric");
-            gasComponent.IsCorrosive = GetRowFlag(selectedData, "IsCorrosive");
-            gasComponent.IsToxic = GetRowFlag(selectedData, "IsToxic");
-            gasComponent.IsInert = GetRowFlag(selectedData, "IsInert");
-        }
-
-        // A boolean column of a lookup row; missing or null counts as false.
-        private static bool GetRowFlag(DataRowView rowView, string columnName)
-        {
-            if (!rowView.Row.Table.Columns.Contains(columnName))
-            {
-                return false;
-            }
-
-            object value = rowView[columnName];
-
-            return value != null && value != DBNull.Value && Convert.ToBoolean(value);
+            gasComponent.IsFlammable = (bool)selectedData["IsFlammable"];
+            gasComponent.IsOxidizer = (bool)selectedData["IsOxidizer"];
+            gasComponent.IsPyrophoric = (bool)selectedData["IsPyrophoric"];
+            gasComponent.IsCorrosive = (bool)selectedData["IsCorrosive"];
+            gasComponent.IsToxic = (bool)selectedData["IsToxic"];
+            gasComponent.IsInert = (bool)selectedData["IsInert"];
         }
 
         private void RecalculateMaxPressure()

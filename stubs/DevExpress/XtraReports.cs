@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
@@ -282,27 +281,6 @@ namespace DevExpress.XtraReports.UI
                 preview.StartPosition = FormStartPosition.CenterScreen;
                 preview.Controls.Add(panel);
                 preview.ShowDialog();
-            }
-            pages.ForEach(page => page.Dispose());
-        }
-
-        /// <summary>
-        /// Saves the report's pages, one below the other, as one PNG image.
-        /// </summary>
-        public void ExportToImage(string path)
-        {
-            List<Bitmap> pages = CreatePages();
-            using (Bitmap image = new Bitmap(PageWidth, PageHeight * pages.Count))
-            {
-                image.SetResolution(100, 100);
-                using (Graphics graphics = Graphics.FromImage(image))
-                {
-                    for (int i = 0; i < pages.Count; i++)
-                    {
-                        graphics.DrawImageUnscaled(pages[i], 0, i * PageHeight);
-                    }
-                }
-                image.Save(path, ImageFormat.Png);
             }
             pages.ForEach(page => page.Dispose());
         }

@@ -51,20 +51,6 @@ static const Fluid fluids[] =
     { "ETHANE",     30.06904, 305.322,   4.8722,  0.0995   },
     { "PROPANE",    44.09562, 369.89,    4.2512,  0.1521   },
     { "CO",         28.0101,  132.86,    3.494,   0.0497   },
-    { "BUTANE",     58.1222,  425.125,   3.796,   0.2008   },
-    { "ISOBUTANE",  58.1222,  407.81,    3.629,   0.184    },
-    { "ISOBUTAN",   58.1222,  407.81,    3.629,   0.184    },
-    { "ETHYLENE",   28.05376, 282.35,    5.0418,  0.0866   },
-    { "PROPYLENE",  42.07974, 364.211,   4.555,   0.146    },
-    { "PROPYLEN",   42.07974, 364.211,   4.555,   0.146    },
-    { "NEON",       20.1797,   44.4918,  2.6786, -0.0387   },
-    { "XENON",     131.293,   289.733,   5.842,   0.00363  },
-    { "KRYPTON",    83.798,   209.48,    5.525,  -0.000894 },
-    { "SF6",       146.0554,  318.7232,  3.75498, 0.21     },
-    { "N2O",        44.0128,  309.52,    7.245,   0.1613   },
-    { "AMMONIA",    17.03052, 405.40,   11.333,   0.25601  },
-    { "H2S",        34.08088, 373.1,     9.0,     0.1005   },
-    { "SO2",        64.0638,  430.64,    7.884,   0.2557   },
 };
 
 #define FLUID_COUNT ((int)(sizeof(fluids) / sizeof(fluids[0])))
@@ -79,7 +65,6 @@ enum
     ERR_COMPOSITION = 103,
     ERR_INPUT_CODE = 201,
     ERR_UNITS = 202,
-    ERR_MASS_BASIS = 203,
     ERR_TEMPERATURE = 204,
     ERR_DENSITY = 205,
     ERR_DENSITY_LIMIT = 206,
@@ -100,7 +85,6 @@ static ErrorText error_texts[] =
     { ERR_COMPOSITION,     "[SETUP error 103] composition does not sum to 1" },
     { ERR_INPUT_CODE,      "[REFPROP error 201] input code not supported (only TD)" },
     { ERR_UNITS,           "[REFPROP error 202] unit system not supported (only iUnits = 1)" },
-    { ERR_MASS_BASIS,      "[REFPROP error 203] mass-based composition not supported (only iMass = 0)" },
     { ERR_TEMPERATURE,     "[REFPROP error 204] temperature must be positive" },
     { ERR_DENSITY,         "[REFPROP error 205] density must be positive" },
     { ERR_DENSITY_LIMIT,   "[REFPROP error 206] density at or above the Peng-Robinson limit 1/b" },
@@ -619,12 +603,6 @@ void REFPROPdll(char *hFld, char *hIn, char *hOut, int *iUnits, int *iMass, int 
     {
         set_error(ERR_UNITS, iErr, hErr, *hErrLen,
                   "[REFPROP error 202] unit system iUnits = %d not supported (only 1: K, mol/dm^3, MPa)", *iUnits);
-        return;
-    }
-    if (*iMass != 0)
-    {
-        set_error(ERR_MASS_BASIS, iErr, hErr, *hErrLen,
-                  "[REFPROP error 203] mass-based composition (iMass = %d) not supported (only iMass = 0)", *iMass);
         return;
     }
 
