@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -77,6 +78,32 @@ namespace ObreTia.OBROREL.Refprop.Tests
             }
         }
 
+        [Fact]
+        public void Wizard_KeepsTheVolumeOverride_AfterGoingBackAndForth_AndDropsItAtTheSizeVolume()
+        {
+            using (MixCalcWizard wizard = StartMixture("N2", ("O2", 20m)))
+            {
+                WizardControl wizardControl = FormDriver.Field<WizardControl>(wizard, "wizardControl1");
+                TextEdit volume = FormDriver.Field<TextEdit>(wizard, "teCylinderVolume");
+                wizardControl.PerformBack();
+                volume.EditValue = 40.0;
+                wizardControl.PerformNext();
+                wizardControl.PerformNext();
+                wizardControl.PerformBack();
+                wizardControl.PerformNext();
+                Assert.True(wizard.CurrentMixture.IsCylinderVolumeOverridden);
+                Assert.Equal(40.0, wizard.CurrentMixture.CylinderVolume);
+
+                wizardControl.PerformBack();
+                wizardControl.PerformBack();
+                volume.EditValue = 49.1;
+                wizardControl.PerformNext();
+                wizardControl.PerformNext();
+                Assert.False(wizard.CurrentMixture.IsCylinderVolumeOverridden);
+                Assert.Equal(49.1, wizard.CurrentMixture.CylinderVolume);
+            }
+        }
+
         [Theory]
         [InlineData("H2", "O2", true)]
         [InlineData("N2", "AR", false)]
@@ -111,6 +138,33 @@ namespace ObreTia.OBROREL.Refprop.Tests
             Assert.Equal(64.0, mixture.BalanceGas.PercentOfMix.Value, 9);
             Assert.Equal(10.0, mixture.Component4.TotalLiters, 9);
             Assert.Equal(1.0, mixture.MixTotalDensity, 9);
+        }
+
+        [Fact]
+        public void CylinderMaxPressurePSIA_AddsTheAtmosphere()
+        {
+            MixGasCalculation mixture = new MixGasCalculation();
+            mixture.SetCylinderMaxPressure(2000.0, PressureUOMs.PSIG);
+
+            Assert.Equal(2000.0 + ConversionUtils.cn_PSIAtmosphereConstant, mixture.CylinderMaxPressurePSIA.Value, 9);
+        }
+
+        [Fact]
+        public void MixResults_RaiseTheirChanges_AndFlagOutOfRangeAsError()
+        {
+            CalculationSetup setup = new CalculationSetup { Component1Percent = 0.2 };
+            List<string> changed = new List<string>();
+            setup.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+            setup.RecalcPercents();
+            Assert.Contains(nameof(CalculationSetup.BalancePercent), changed);
+
+            MolarDensityResultList densities = new MolarDensityResultList(new[] { "NITROGEN" }, new[] { 1.0 }, 1);
+            List<ListChangedType> listChanges = new List<ListChangedType>();
+            densities.ListChanged += (sender, e) => listChanges.Add(e.ListChangedType);
+            densities.SetResultsList(new[] { "ARGON" }, new[] { 2.0 }, 1);
+            Assert.Equal(ListChangedType.Reset, Assert.Single(listChanges));
+
+            Assert.Equal(RefPropErrorStatuses.Error, new TPFLSHReturnMix { ErrorFlag = 1 }.CalculationStatus);
         }
     }
 }

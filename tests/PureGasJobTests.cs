@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraWizard;
 using ObreTia.CoreBusinessLibrary.Application;
@@ -53,6 +54,35 @@ namespace ObreTia.OBROREL.Refprop.Tests
                 Assert.Equal(new[] { "Properties Not Set Properly" }, FormDriver.CloseDialogs(wizardControl.PerformNext));
                 Assert.Same(FormDriver.Field<BaseWizardPage>(wizard, "wpMainMixSetup"), wizardControl.SelectedPage);
             }
+        }
+
+        [Fact]
+        public void Wizard_KeepsTheVolumeOverride_AfterGoingBackAndForth()
+        {
+            using (PureCalcWizard wizard = new PureCalcWizard(new AppSession(FormDriver.ApplicationName)))
+            {
+                FormDriver.Choose(wizard, "lueCylinderSizes", "CylinderSizeCode", "T");
+                FormDriver.Choose(wizard, "luePureGas", "ChemCode", "N2");
+                FormDriver.Field<TextEdit>(wizard, "teCylinderVolume").EditValue = 40.0;
+                WizardControl wizardControl = FormDriver.Field<WizardControl>(wizard, "wizardControl1");
+                wizardControl.PerformNext();
+                wizardControl.PerformBack();
+                wizardControl.PerformNext();
+
+                Assert.True(wizard.CurrentPureGas.IsCylinderVolumeOverridden);
+                Assert.Equal(40.0, wizard.CurrentPureGas.CylinderVolume);
+            }
+        }
+
+        [Fact]
+        public void CylinderMaxPressure_InPSIAAndMPa_AreAbsolute()
+        {
+            PureGasCalculation calculation = new PureGasCalculation();
+            calculation.SetCylinderMaxPressure(4.0, PressureUOMs.MPa);
+
+            Assert.Equal(4.0, calculation.CylinderMaxPressureMPa.Value, 9);
+            Assert.Equal(4.0 * ConversionUtils.cn_MPaToPSIConstant, calculation.CylinderMaxPressurePSIA.Value, 9);
+            Assert.Equal(2000.0, ConversionUtils.ConvertPressure(ConversionUtils.ConvertPressure(2000.0, PressureConversionTypes.PSIGTokPa), PressureConversionTypes.kPaToPSIG));
         }
 
         [Theory]

@@ -505,14 +505,15 @@ namespace ObreTia.OBROREL.Refprop.Calculator
                         return;
                     }
 
-                    // If different than the current cylinder volume, flag it as such.
-                    if (cylVolume != this.currentMixture.CylinderVolume)
+                    // If different than the cylinder size's volume, flag it as such.
+                    if (cylVolume != this.cylSizeVolume)
                     {
                         currentMixture.CylinderVolume = cylVolume;
                         currentMixture.IsCylinderVolumeOverridden = true;
                     }
                     else
                     {
+                        currentMixture.CylinderVolume = cylVolume;
                         currentMixture.IsCylinderVolumeOverridden = false;
                     }
                 }

@@ -218,14 +218,15 @@ namespace ObreTia.OBROREL.Refprop.Calculator
                         return;
                     }
 
-                    // If different than the current cylinder volume, flag it as such.
-                    if (cylVolume != this.currentPureGas.CylinderVolume)
+                    // If different than the cylinder size's volume, flag it as such.
+                    if (cylVolume != this.cylSizeVolume)
                     {
                         currentPureGas.CylinderVolume = cylVolume;
                         currentPureGas.IsCylinderVolumeOverridden = true;
                     }
                     else
                     {
+                        currentPureGas.CylinderVolume = cylVolume;
                         currentPureGas.IsCylinderVolumeOverridden = false;
                     }
                 }

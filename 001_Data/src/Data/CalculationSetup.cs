@@ -291,7 +291,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
       if (this.component4Percent.HasValue)
         num += this.component4Percent.Value;
       this.balancePercent = 1.0 - num;
-      this.NotifyPropertyChanged("balancePercent");
+      this.NotifyPropertyChanged(nameof (BalancePercent));
       this.NotifyPropertyChanged(nameof (TotalLitersInMix));
       this.NotifyPropertyChanged("Component1Liters");
       this.NotifyPropertyChanged("Component2Liters");

@@ -102,7 +102,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
           num = !(pressureValue == 0.0) ? Math.Round(pressureValue / ConversionUtils.cn_PascalPressureConstant - ConversionUtils.cn_PSIAtmosphereConstant, 0) : 0.0;
           break;
         case PressureConversionTypes.PSIGTokPa:
-          num = pressureValue * ConversionUtils.cn_PascalPressureConstant;
+          num = (pressureValue + ConversionUtils.cn_PSIAtmosphereConstant) * ConversionUtils.cn_PascalPressureConstant;
           break;
         case PressureConversionTypes.PSIAToPSIG:
           num = pressureValue - ConversionUtils.cn_PSIAtmosphereConstant;
@@ -114,7 +114,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
           num = pressureValue * ConversionUtils.cn_MPaToPSIConstant - ConversionUtils.cn_PSIAtmosphereConstant;
           break;
         case PressureConversionTypes.PSIGToMPa:
-          num = pressureValue * ConversionUtils.cn_MPaToPSIConstant;
+          num = (pressureValue + ConversionUtils.cn_PSIAtmosphereConstant) / ConversionUtils.cn_MPaToPSIConstant;
           break;
         case PressureConversionTypes.barToPSIG:
           num = pressureValue * ConversionUtils.cn_barToPSIConstant;

@@ -227,7 +227,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
             {
                 if (CylinderMaxPressurePSIG != null)
                     return ConversionUtils.ConvertPressure((double)CylinderMaxPressurePSIG,
-                        PressureConversionTypes.PSIAToPSIG);
+                        PressureConversionTypes.PSIGToPSIA);
 
                 return null;
             }

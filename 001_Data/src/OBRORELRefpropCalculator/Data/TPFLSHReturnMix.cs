@@ -89,7 +89,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
             get
             {
                 if (this.ErrorFlag < 0) { return RefPropErrorStatuses.Warning; }
-                if (this.ErrorFlag > 1) { return RefPropErrorStatuses.Error; }
+                if (this.ErrorFlag > 0) { return RefPropErrorStatuses.Error; }
                 return RefPropErrorStatuses.OK;
             }
         }

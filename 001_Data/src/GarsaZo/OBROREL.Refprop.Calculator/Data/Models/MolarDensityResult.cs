@@ -41,6 +41,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
                 molarDensity.MolarDensity = densityValues[i];
                 Items.Add(molarDensity);
             }
+
+            this.ResetBindings();
         }
     }
 

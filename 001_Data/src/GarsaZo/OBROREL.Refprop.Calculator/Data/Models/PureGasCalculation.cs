@@ -224,7 +224,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
             {
                 if (this.CylinderMaxPressurePSIG != null)
                 {
-                    return ConversionUtils.ConvertPressure(this.CylinderMaxPressurePSIG.Value, PressureConversionTypes.PSIAToPSIG);
+                    return ConversionUtils.ConvertPressure(this.CylinderMaxPressurePSIG.Value, PressureConversionTypes.PSIGToPSIA);
                 }
 
                 return null;
