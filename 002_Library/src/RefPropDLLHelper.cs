@@ -347,6 +347,10 @@ namespace ObreTia.OBROREL.Refprop.Library
             {
                 result.XMOLELIQValue = requestData.Output[0];
             }
+            else if (acceptableErrors.Contains(requestData.iError))
+            {
+                result.XMOLELIQValue = requestData.Output[0];
+            }
             else
             {
                 RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
