@@ -1,7 +1,7 @@
 # Builds the OBROREL Production Calculator, its stand-ins and tests; see README.md.
 CONFIG   := Release
 REFPROP  := stubs/refprop/libREFPRP64.so
-APP_DIR  := 001_Data/bin/$(CONFIG)/net48
+APP_DIR  := ObreTia.OBROREL.Refprop.Calculator/bin/$(CONFIG)/net48
 TEST_DIR := tests/bin/$(CONFIG)/net48
 UPDATER  := stubs/updater/bin/$(CONFIG)/net48
 NUGET    := $(shell dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
@@ -30,12 +30,12 @@ db:
 		$(PSQL_SU) -c "CREATE ROLE $(DB_USER) LOGIN PASSWORD '$(DB_USER)'"
 	$(PSQL_SU) -tc "SELECT 1 FROM pg_database WHERE datname = '$(DB_NAME)'" | grep -q 1 || \
 		$(PSQL_SU) -c "CREATE DATABASE $(DB_NAME) OWNER $(DB_USER)"
-	PGPASSWORD=$(DB_USER) psql -v ON_ERROR_STOP=1 -q -h localhost -U $(DB_USER) -d $(DB_NAME) -f 001_Data/db/obrorel.sql
+	PGPASSWORD=$(DB_USER) psql -v ON_ERROR_STOP=1 -q -h localhost -U $(DB_USER) -d $(DB_NAME) -f ObreTia.OBROREL.Refprop.Calculator/db/obrorel.sql
 
 # The runner runs beside the tests, in their domain, with the calculator's App.config as its own (connection string, settings).
 test: build db
 	cp $(XUNIT)/xunit.console.exe $(XUNIT)/*.dll $(TEST_DIR)/
-	cp 001_Data/App.config $(TEST_DIR)/xunit.console.exe.config
+	cp ObreTia.OBROREL.Refprop.Calculator/App.config $(TEST_DIR)/xunit.console.exe.config
 	cd $(TEST_DIR) && xvfb-run -a mono xunit.console.exe ObreTia.OBROREL.Refprop.Tests.dll -noappdomain -xml ../../../TestResults.xml
 
 run: build db
