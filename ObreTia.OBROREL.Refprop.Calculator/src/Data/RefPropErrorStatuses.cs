@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using ObreTia.OBROREL.Refprop.Calculator.Editors;
 
 namespace ObreTia.OBROREL.Refprop.Calculator.Data
 {
