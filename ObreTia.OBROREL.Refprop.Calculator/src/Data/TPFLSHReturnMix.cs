@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 
 namespace ObreTia.OBROREL.Refprop.Calculator.Data
 {
@@ -99,7 +98,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
 
         public TPFLSHReturnMix() { }
 
-        public TPFLSHReturnMix(double d, double dl, double dv, double q, double ee, double hh, double ss,double cp,double cv, double w, Int64 iErr, string herr)
+        public TPFLSHReturnMix(double d, double dl, double dv, double q, double ee, double hh, double ss,double cv,double cp, double w, Int64 iErr, string herr)
         {
             this.OverallMolarDensity = d;
             this.MolarDensityOfLiquidPhase = dl;
@@ -108,8 +107,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
             this.OverallBulkInternalEnergy = ee;
             this.OverallBulkEnthalpy = hh;
             this.OverallBulkEntropy = ss;
-            this.IsochoricConstantVHeatCapacity = cp;
-            this.IsobaricConstantPHeatCapacity = cv;
+            this.IsochoricConstantVHeatCapacity = cv;
+            this.IsobaricConstantPHeatCapacity = cp;
             this.SpeedOfSound = w;
             this.ErrorFlag = iErr; 
             this.ErrorMessage = herr;
