@@ -16,7 +16,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
 		public virtual void NotifyPropertyChanged(string info)
 		{
 			if (this.PropertyChanged != null)
-				this.PropertyChanged((object)this, new PropertyChangedEventArgs(info));
+				this.PropertyChanged(this, new PropertyChangedEventArgs(info));
 
 			this.hasBeenEdited = true;
 		}

@@ -176,7 +176,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
     {
       get
       {
-        return !this.totalLitersInMix.HasValue ? new double?() : new double?(this.totalLitersInMix.Value * this.component1Percent);
+        return !this.totalLitersInMix.HasValue ? null : this.totalLitersInMix.Value * this.component1Percent;
       }
     }
 
@@ -185,9 +185,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
       get
       {
         if (!this.totalLitersInMix.HasValue)
-          return new double?();
-        double? component2Percent = this.component2Percent;
-        return !component2Percent.HasValue ? new double?() : new double?(this.totalLitersInMix.Value * component2Percent.Value);
+          return null;
+        return !this.component2Percent.HasValue ? null : this.totalLitersInMix.Value * this.component2Percent.Value;
       }
     }
 
@@ -196,9 +195,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
       get
       {
         if (!this.totalLitersInMix.HasValue)
-          return new double?();
-        double? component3Percent = this.component3Percent;
-        return !component3Percent.HasValue ? new double?() : new double?(this.totalLitersInMix.Value * component3Percent.Value);
+          return null;
+        return !this.component3Percent.HasValue ? null : this.totalLitersInMix.Value * this.component3Percent.Value;
       }
     }
 
@@ -207,9 +205,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
       get
       {
         if (!this.totalLitersInMix.HasValue)
-          return new double?();
-        double? component4Percent = this.component4Percent;
-        return !component4Percent.HasValue ? new double?() : new double?(this.totalLitersInMix.Value * component4Percent.Value);
+          return null;
+        return !this.component4Percent.HasValue ? null : this.totalLitersInMix.Value * this.component4Percent.Value;
       }
     }
 
@@ -217,7 +214,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
     {
       get
       {
-        return !this.totalLitersInMix.HasValue ? new double?() : new double?(this.totalLitersInMix.Value * this.balancePercent);
+        return !this.totalLitersInMix.HasValue ? null : this.totalLitersInMix.Value * this.balancePercent;
       }
     }
 
@@ -283,14 +280,14 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
 
     public void RecalcPercents()
     {
-      double num = this.component1Percent;
+      double componentsPercent = this.component1Percent;
       if (this.component2Percent.HasValue)
-        num += this.component2Percent.Value;
+        componentsPercent += this.component2Percent.Value;
       if (this.component3Percent.HasValue)
-        num += this.component3Percent.Value;
+        componentsPercent += this.component3Percent.Value;
       if (this.component4Percent.HasValue)
-        num += this.component4Percent.Value;
-      this.balancePercent = 1.0 - num;
+        componentsPercent += this.component4Percent.Value;
+      this.balancePercent = 1.0 - componentsPercent;
       this.NotifyPropertyChanged(nameof (BalancePercent));
       this.NotifyPropertyChanged(nameof (TotalLitersInMix));
       this.NotifyPropertyChanged("Component1Liters");
@@ -303,28 +300,22 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
     public void ResetCalcSetup()
     {
       this.component1Percent = 0.0;
-      double? nullable1 = new double?();
-      double? nullable2 = nullable1;
-      this.component2Percent = nullable2;
-      nullable1 = new double?();
-      double? nullable3 = nullable1;
-      this.component3Percent = nullable3;
-      nullable1 = new double?();
-      double? nullable4 = nullable1;
-      this.component4Percent = nullable4;
+      this.component2Percent = null;
+      this.component3Percent = null;
+      this.component4Percent = null;
       this.RecalcPercents();
     }
 
     public string GetFluidsText()
     {
-      string str = this.componentName1 + ".FLD|";
+      string fluidsText = this.componentName1 + ".FLD|";
       if (!string.IsNullOrWhiteSpace(this.componentName2))
-        str = str + this.componentName2 + ".FLD|";
+        fluidsText = fluidsText + this.componentName2 + ".FLD|";
       if (!string.IsNullOrWhiteSpace(this.componentName3))
-        str = str + this.componentName3 + ".FLD|";
+        fluidsText = fluidsText + this.componentName3 + ".FLD|";
       if (!string.IsNullOrWhiteSpace(this.componentName4))
-        str = str + this.componentName4 + ".FLD|";
-      return str + this.BalanceFluid + ".FLD|";
+        fluidsText = fluidsText + this.componentName4 + ".FLD|";
+      return fluidsText + this.BalanceFluid + ".FLD|";
     }
 
     public string GetSingleFluid(int componentNumber)
@@ -404,8 +395,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
 
     public static double? ConvertPSIGToPascalLessEarthPressureAtSeaLevel(double? pressureInPSIG)
     {
-      double? nullable = pressureInPSIG;
-      return !nullable.HasValue ? new double?() : new double?((nullable.GetValueOrDefault() - 14.7) * 6894.7572800000002);
+      return !pressureInPSIG.HasValue ? null : (pressureInPSIG.GetValueOrDefault() - ConversionUtils.cn_PSIAtmosphereConstant) * 6894.75728;
     }
   }
 }

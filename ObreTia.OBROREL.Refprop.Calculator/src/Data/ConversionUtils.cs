@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Drawing2D;
 
 namespace ObreTia.OBROREL.Refprop.Calculator.Data
 {
@@ -7,62 +6,62 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
   {
     public static double? ConvertTemp(double? tempValue, TempConversionTypes conversionType)
     {
-      double? nullable = new double?();
+      double? convertedTemp = null;
       switch (conversionType)
       {
         case TempConversionTypes.FahrenheitToCelsius:
           if (tempValue.HasValue)
           {
-            nullable = new double?(Math.Round(0.5555555555555556 * (tempValue.Value - 32.0), 2));
+            convertedTemp = Math.Round((5.0 / 9.0) * (tempValue.Value - 32.0), 2);
             break;
           }
           break;
         case TempConversionTypes.FahrenheitToKelvin:
           if (tempValue.HasValue)
           {
-            nullable = new double?((tempValue.Value - 32.0) * 0.5555555555555556 + 273.15);
+            convertedTemp = (tempValue.Value - 32.0) * (5.0 / 9.0) + 273.15;
             break;
           }
           break;
         case TempConversionTypes.CelsiusToFahrenheit:
           if (tempValue.HasValue)
           {
-            nullable = new double?(tempValue.Value * 1.8 + 32.0);
+            convertedTemp = tempValue.Value * 1.8 + 32.0;
             break;
           }
           break;
         case TempConversionTypes.CelsiusToKelvin:
           if (tempValue.HasValue)
           {
-            nullable = new double?(tempValue.Value + 273.15);
+            convertedTemp = tempValue.Value + 273.15;
             break;
           }
           break;
         case TempConversionTypes.KelvinToFahrenheit:
           if (tempValue.HasValue)
           {
-            nullable = new double?(1.8 * (tempValue.Value - 273.15) + 32.0);
+            convertedTemp = 1.8 * (tempValue.Value - 273.15) + 32.0;
             break;
           }
           break;
         case TempConversionTypes.KelvinToCelsius:
           if (tempValue.HasValue)
           {
-            nullable = new double?(tempValue.Value - 273.15);
+            convertedTemp = tempValue.Value - 273.15;
             break;
           }
           break;
         default:
-          return new double?();
+          return null;
       }
-      return nullable;
+      return convertedTemp;
     }
 
     public static double? ConvertPressure(
       double? pressureValue,
       PressureConversionTypes conversionType)
     {
-      double? nullable = new double?();
+      double? convertedPressure = null;
       switch (conversionType)
       {
         case PressureConversionTypes.kPaToPSIG:
@@ -70,10 +69,10 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
           {
             if (pressureValue.Value == 0.0)
             {
-              nullable = new double?(0.0);
+              convertedPressure = 0.0;
               break;
             }
-            nullable = new double?(Math.Round(pressureValue.Value / ConversionUtils.cn_PascalPressureConstant, 0));
+            convertedPressure = Math.Round(pressureValue.Value / ConversionUtils.cn_PascalPressureConstant, 0);
             break;
           }
           break;
@@ -82,57 +81,57 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
           {
             if (pressureValue.Value == 0.0)
             {
-              nullable = new double?(0.0);
+              convertedPressure = 0.0;
               break;
             }
-            nullable = new double?(pressureValue.Value * ConversionUtils.cn_PascalPressureConstant);
+            convertedPressure = pressureValue.Value * ConversionUtils.cn_PascalPressureConstant;
             break;
           }
           break;
       }
-      return nullable;
+      return convertedPressure;
     }
 
     public static double ConvertPressure(double pressureValue, PressureConversionTypes conversionType)
     {
-      double num = 0.0;
+      double convertedPressure = 0.0;
       switch (conversionType)
       {
         case PressureConversionTypes.kPaToPSIG:
-          num = !(pressureValue == 0.0) ? Math.Round(pressureValue / ConversionUtils.cn_PascalPressureConstant - ConversionUtils.cn_PSIAtmosphereConstant, 0) : 0.0;
+          convertedPressure = !(pressureValue == 0.0) ? Math.Round(pressureValue / ConversionUtils.cn_PascalPressureConstant - ConversionUtils.cn_PSIAtmosphereConstant, 0) : 0.0;
           break;
         case PressureConversionTypes.PSIGTokPa:
-          num = (pressureValue + ConversionUtils.cn_PSIAtmosphereConstant) * ConversionUtils.cn_PascalPressureConstant;
+          convertedPressure = (pressureValue + ConversionUtils.cn_PSIAtmosphereConstant) * ConversionUtils.cn_PascalPressureConstant;
           break;
         case PressureConversionTypes.PSIAToPSIG:
-          num = pressureValue - ConversionUtils.cn_PSIAtmosphereConstant;
+          convertedPressure = pressureValue - ConversionUtils.cn_PSIAtmosphereConstant;
           break;
         case PressureConversionTypes.PSIGToPSIA:
-          num = pressureValue + ConversionUtils.cn_PSIAtmosphereConstant;
+          convertedPressure = pressureValue + ConversionUtils.cn_PSIAtmosphereConstant;
           break;
         case PressureConversionTypes.MPaToPSIG:
-          num = pressureValue * ConversionUtils.cn_MPaToPSIConstant - ConversionUtils.cn_PSIAtmosphereConstant;
+          convertedPressure = pressureValue * ConversionUtils.cn_MPaToPSIConstant - ConversionUtils.cn_PSIAtmosphereConstant;
           break;
         case PressureConversionTypes.PSIGToMPa:
-          num = (pressureValue + ConversionUtils.cn_PSIAtmosphereConstant) / ConversionUtils.cn_MPaToPSIConstant;
+          convertedPressure = (pressureValue + ConversionUtils.cn_PSIAtmosphereConstant) / ConversionUtils.cn_MPaToPSIConstant;
           break;
         case PressureConversionTypes.barToPSIG:
-          num = pressureValue * ConversionUtils.cn_barToPSIConstant;
+          convertedPressure = pressureValue * ConversionUtils.cn_barToPSIConstant;
           break;
         case PressureConversionTypes.PSIGTobar:
-          num = pressureValue * ConversionUtils.cn_PSIGToBarConstant;
+          convertedPressure = pressureValue * ConversionUtils.cn_PSIGToBarConstant;
           break;
         case PressureConversionTypes.mbarToPSIG:
-          num = pressureValue * ConversionUtils.cn_barToPSIConstant * (1.0 / 1000.0);
+          convertedPressure = pressureValue * ConversionUtils.cn_barToPSIConstant * (1.0 / 1000.0);
           break;
         case PressureConversionTypes.MBarToPSIG:
-          num = pressureValue * ConversionUtils.cn_barToPSIConstant * 1000.0;
+          convertedPressure = pressureValue * ConversionUtils.cn_barToPSIConstant * 1000.0;
           break;
         case PressureConversionTypes.MPaToPSIA:
-          num = pressureValue * ConversionUtils.cn_MPaToPSIConstant;
+          convertedPressure = pressureValue * ConversionUtils.cn_MPaToPSIConstant;
           break;
       }
-      return num;
+      return convertedPressure;
     }
 
     public static double cn_PascalPressureConstant = 6.89476;

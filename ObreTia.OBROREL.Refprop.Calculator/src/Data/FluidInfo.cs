@@ -1,7 +1,4 @@
-using System.Data.SqlClient;
-using System.Data.SqlTypes;
 using System.IO;
-using System.Windows.Forms;
 
 namespace ObreTia.OBROREL.Refprop.Calculator.Data
 {

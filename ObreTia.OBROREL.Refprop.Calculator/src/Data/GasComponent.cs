@@ -47,14 +47,11 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
     {
       get
       {
-        double? percentOfMix = this.PercentOfMix;
-        if (percentOfMix.HasValue)
+        if (this.PercentOfMix.HasValue)
         {
-          percentOfMix = this.PercentOfMix;
-          return new double?(percentOfMix.Value / 100.0);
+          return this.PercentOfMix.Value / 100.0;
         }
-        percentOfMix = new double?();
-        return percentOfMix;
+        return null;
       }
     }
 

@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace ObreTia.OBROREL.Refprop.Calculator.Data
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using DevExpress.XtraEditors;
-
 namespace ObreTia.OBROREL.Refprop.Calculator.Data
 {
 	public class TDSDesktopConfig
