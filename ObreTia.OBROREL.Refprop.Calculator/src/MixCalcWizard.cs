@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -530,9 +529,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
                     this.gcSummary.DataSource = null;
                 }
 
-                List<PropertyValuePair> propList = this.currentMixture.GetPropertyValuePairs();
-
-                this.gcSummary.DataSource = propList;
+                this.gcSummary.DataSource = this.currentMixture.GetPropertyValuePairs();
 
                 this.gvSummary.EndDataUpdate();
 
@@ -545,9 +542,9 @@ namespace ObreTia.OBROREL.Refprop.Calculator
         // Cancel button event handler
         private void wizardControl1_CancelClick(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            DialogResult cd = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to CANCEL the creation of a NEW Mixture Production Calculation?", "Cancel Calculation?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+            DialogResult answer = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to CANCEL the creation of a NEW Mixture Production Calculation?", "Cancel Calculation?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
 
-            if (cd == System.Windows.Forms.DialogResult.No)
+            if (answer == System.Windows.Forms.DialogResult.No)
             {
                 e.Cancel = true;
             }

@@ -45,8 +45,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
         #region methods
         void ConfigureData()
         {
-            List<GasComponent> gridData = currentGasMixture.GetGasComponents();
-            vGridControl1.DataSource = gridData;
+            vGridControl1.DataSource = currentGasMixture.GetGasComponents();
             UpdateVisualControls();
         }
 

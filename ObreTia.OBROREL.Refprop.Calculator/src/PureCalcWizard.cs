@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using ObreTia.CoreBusinessLibrary.Application;
 
 using ObreTia.OBROREL.Refprop.Calculator.Data;
-
-using DevExpress.XtraEditors.Controls;
 
 using ObreTia.WinForms.Dialogs;
 
@@ -158,7 +154,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
                     double density = 0;
                     if (double.TryParse(selectedData["StandardDensity"].ToString(), out density))
                     {
-                        this.teStandardDensityBalance.EditValue = density;
+                        this.teStandardDensity.EditValue = density;
                         currentPureGas.PureGas.StandardDensity_g_per_Liter = density;
                     }
 
@@ -180,7 +176,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
         // Just ensure the necessary fields are filled in properly before proceeding.
         private void wizardControl1_SelectedPageChanging(object sender, DevExpress.XtraWizard.WizardPageChangingEventArgs e)
         {
-            if (e.PrevPage == this.wpMainMixSetup && e.Direction == DevExpress.XtraWizard.Direction.Forward)
+            if (e.PrevPage == this.wpMainSetup && e.Direction == DevExpress.XtraWizard.Direction.Forward)
             {
                 if(this.teCylinderVolume.EditValue == null || (double)this.teCylinderVolume.EditValue <= 0.0)
                 {
@@ -243,9 +239,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
                     this.gcSummary.DataSource = null;
                 }
 
-                List<PropertyValuePair> propList = this.currentPureGas.GetPropertyValuePairs();
-
-                this.gcSummary.DataSource = propList;
+                this.gcSummary.DataSource = this.currentPureGas.GetPropertyValuePairs();
 
                 this.gvSummary.EndDataUpdate();
 
@@ -262,9 +256,9 @@ namespace ObreTia.OBROREL.Refprop.Calculator
         // Cancel button event handler
         private void wizardControl1_CancelClick(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            DialogResult cd = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to CANCEL the creation of a NEW Pure Gas Production Calculation?", "Cancel Calculation?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+            DialogResult answer = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to CANCEL the creation of a NEW Pure Gas Production Calculation?", "Cancel Calculation?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
 
-            if(cd == System.Windows.Forms.DialogResult.No)
+            if(answer == System.Windows.Forms.DialogResult.No)
             {
                 e.Cancel = true;
             }

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -44,8 +43,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
         #region methods
         void ConfigureData()
         {
-            List<GasComponent> gridData = currentPureGas.GetGasComponent();
-            vGridControl1.DataSource = gridData;
+            vGridControl1.DataSource = currentPureGas.GetGasComponent();
             UpdateVisualControls();
         }
 
