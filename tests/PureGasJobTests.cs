@@ -52,7 +52,7 @@ namespace ObreTia.OBROREL.Refprop.Tests
                 WizardControl wizardControl = FormDriver.Field<WizardControl>(wizard, "wizardControl1");
 
                 Assert.Equal(new[] { "Properties Not Set Properly" }, FormDriver.CloseDialogs(wizardControl.PerformNext));
-                Assert.Same(FormDriver.Field<BaseWizardPage>(wizard, "wpMainMixSetup"), wizardControl.SelectedPage);
+                Assert.Same(FormDriver.Field<BaseWizardPage>(wizard, "wpMainSetup"), wizardControl.SelectedPage);
             }
         }
 

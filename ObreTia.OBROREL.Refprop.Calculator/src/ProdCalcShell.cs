@@ -1,11 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Docking2010.Views;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using ObreTia.OBROREL.Refprop.Calculator.Editors;
 using ObreTia.WinForms.Dialogs;
@@ -109,7 +107,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
 
         }
 
-        private void bbiOpenCalculator_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void bbiGasMixWizard_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             OpenMixCalculatorWizard();
         }
@@ -133,10 +131,10 @@ namespace ObreTia.OBROREL.Refprop.Calculator
 
         private void bbiPureCalc_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            OpenPureMixCalculatorWizard();
+            OpenPureCalculatorWizard();
         }
 
-        private void OpenPureMixCalculatorWizard()
+        private void OpenPureCalculatorWizard()
         {
             using (PureCalcWizard aWizard = new PureCalcWizard(ApplicationSession))
             {
@@ -442,7 +440,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             this.bbiGasMixWizard.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbiGasMixWizard.ImageOptions.SvgImage")));
             this.bbiGasMixWizard.Name = "bbiGasMixWizard";
             this.bbiGasMixWizard.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.bbiGasMixWizard.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiOpenCalculator_ItemClick);
+            this.bbiGasMixWizard.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiGasMixWizard_ItemClick);
             // 
             // bbiPureCalc
             // 

@@ -30,7 +30,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ObreTia.OBROREL.Refprop.Calculator.PureCalcWizard));
             this.wizardControl1 = new DevExpress.XtraWizard.WizardControl();
-            this.wpMainMixSetup = new DevExpress.XtraWizard.WelcomeWizardPage();
+            this.wpMainSetup = new DevExpress.XtraWizard.WelcomeWizardPage();
             this.lcMainPage = new DevExpress.XtraLayout.LayoutControl();
             this.teMoleWeight = new DevExpress.XtraEditors.TextEdit();
             this.teOverallMaxPressurePSIG = new DevExpress.XtraEditors.TextEdit();
@@ -44,7 +44,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             this.lueCylinderSizes = new DevExpress.XtraEditors.LookUpEdit();
             this.teCylinderVolume = new DevExpress.XtraEditors.TextEdit();
             this.luePureGas = new DevExpress.XtraEditors.LookUpEdit();
-            this.teStandardDensityBalance = new DevExpress.XtraEditors.TextEdit();
+            this.teStandardDensity = new DevExpress.XtraEditors.TextEdit();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -79,7 +79,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.wizardControl1)).BeginInit();
             this.wizardControl1.SuspendLayout();
-            this.wpMainMixSetup.SuspendLayout();
+            this.wpMainSetup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lcMainPage)).BeginInit();
             this.lcMainPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.teMoleWeight.Properties)).BeginInit();
@@ -94,7 +94,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             ((System.ComponentModel.ISupportInitialize)(this.lueCylinderSizes.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.teCylinderVolume.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.luePureGas.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.teStandardDensityBalance.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teStandardDensity.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
@@ -130,12 +130,12 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             // 
             // wizardControl1
             // 
-            this.wizardControl1.Controls.Add(this.wpMainMixSetup);
+            this.wizardControl1.Controls.Add(this.wpMainSetup);
             this.wizardControl1.Controls.Add(this.wpCompletion);
             this.wizardControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.wizardControl1.Name = "wizardControl1";
             this.wizardControl1.Pages.AddRange(new DevExpress.XtraWizard.BaseWizardPage[] {
-            this.wpMainMixSetup,
+            this.wpMainSetup,
             this.wpCompletion});
             this.wizardControl1.ShowHeaderImage = true;
             this.wizardControl1.Size = new System.Drawing.Size(1016, 776);
@@ -146,13 +146,13 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             this.wizardControl1.SelectedPageChanging += new DevExpress.XtraWizard.WizardPageChangingEventHandler(this.wizardControl1_SelectedPageChanging);
             this.wizardControl1.CancelClick += new System.ComponentModel.CancelEventHandler(this.wizardControl1_CancelClick);
             // 
-            // wpMainMixSetup
+            // wpMainSetup
             // 
-            this.wpMainMixSetup.Controls.Add(this.lcMainPage);
-            this.wpMainMixSetup.IntroductionText = "This wizard will help you build a new Production Calculation";
-            this.wpMainMixSetup.Name = "wpMainMixSetup";
-            this.wpMainMixSetup.Size = new System.Drawing.Size(975, 609);
-            this.wpMainMixSetup.Text = "Production Calculator Wizard";
+            this.wpMainSetup.Controls.Add(this.lcMainPage);
+            this.wpMainSetup.IntroductionText = "This wizard will help you build a new Production Calculation";
+            this.wpMainSetup.Name = "wpMainSetup";
+            this.wpMainSetup.Size = new System.Drawing.Size(975, 609);
+            this.wpMainSetup.Text = "Production Calculator Wizard";
             // 
             // lcMainPage
             // 
@@ -168,7 +168,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             this.lcMainPage.Controls.Add(this.lueCylinderSizes);
             this.lcMainPage.Controls.Add(this.teCylinderVolume);
             this.lcMainPage.Controls.Add(this.luePureGas);
-            this.lcMainPage.Controls.Add(this.teStandardDensityBalance);
+            this.lcMainPage.Controls.Add(this.teStandardDensity);
             this.lcMainPage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lcMainPage.Location = new System.Drawing.Point(0, 0);
             this.lcMainPage.Name = "lcMainPage";
@@ -379,16 +379,16 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             this.luePureGas.TabIndex = 4;
             this.luePureGas.EditValueChanged += new System.EventHandler(this.luePureGas_EditValueChanged);
             // 
-            // teStandardDensityBalance
+            // teStandardDensity
             // 
-            this.teStandardDensityBalance.Location = new System.Drawing.Point(165, 370);
-            this.teStandardDensityBalance.Name = "teStandardDensityBalance";
-            this.teStandardDensityBalance.Properties.Appearance.Options.UseTextOptions = true;
-            this.teStandardDensityBalance.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.teStandardDensityBalance.Properties.ReadOnly = true;
-            this.teStandardDensityBalance.Size = new System.Drawing.Size(320, 20);
-            this.teStandardDensityBalance.StyleController = this.lcMainPage;
-            this.teStandardDensityBalance.TabIndex = 5;
+            this.teStandardDensity.Location = new System.Drawing.Point(165, 370);
+            this.teStandardDensity.Name = "teStandardDensity";
+            this.teStandardDensity.Properties.Appearance.Options.UseTextOptions = true;
+            this.teStandardDensity.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.teStandardDensity.Properties.ReadOnly = true;
+            this.teStandardDensity.Size = new System.Drawing.Size(320, 20);
+            this.teStandardDensity.StyleController = this.lcMainPage;
+            this.teStandardDensity.TabIndex = 5;
             // 
             // Root
             // 
@@ -584,7 +584,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.teStandardDensityBalance;
+            this.layoutControlItem1.Control = this.teStandardDensity;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(465, 24);
@@ -716,7 +716,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             this.Text = "Production Pure Calculator Setup Wizard";
             ((System.ComponentModel.ISupportInitialize)(this.wizardControl1)).EndInit();
             this.wizardControl1.ResumeLayout(false);
-            this.wpMainMixSetup.ResumeLayout(false);
+            this.wpMainSetup.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.lcMainPage)).EndInit();
             this.lcMainPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.teMoleWeight.Properties)).EndInit();
@@ -731,7 +731,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             ((System.ComponentModel.ISupportInitialize)(this.lueCylinderSizes.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teCylinderVolume.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.luePureGas.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.teStandardDensityBalance.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teStandardDensity.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
@@ -770,13 +770,13 @@ namespace ObreTia.OBROREL.Refprop.Calculator
         #endregion
 
         private DevExpress.XtraWizard.WizardControl wizardControl1;
-        private DevExpress.XtraWizard.WelcomeWizardPage wpMainMixSetup;
+        private DevExpress.XtraWizard.WelcomeWizardPage wpMainSetup;
         private DevExpress.XtraWizard.CompletionWizardPage wpCompletion;
         private DevExpress.XtraEditors.LookUpEdit lueCylinderSizes;
         private DevExpress.XtraEditors.TextEdit teCylinderVolume;
         private DevExpress.XtraEditors.LookUpEdit luePureGas;
         private DevExpress.XtraLayout.LayoutControl lcMainPage;
-        private DevExpress.XtraEditors.TextEdit teStandardDensityBalance;
+        private DevExpress.XtraEditors.TextEdit teStandardDensity;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
