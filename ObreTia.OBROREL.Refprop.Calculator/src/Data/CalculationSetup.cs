@@ -395,7 +395,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
 
     public static double? ConvertPSIGToPascalLessEarthPressureAtSeaLevel(double? pressureInPSIG)
     {
-      return !pressureInPSIG.HasValue ? null : (pressureInPSIG.GetValueOrDefault() - ConversionUtils.cn_PSIAtmosphereConstant) * 6894.75728;
+      return !pressureInPSIG.HasValue ? null : (pressureInPSIG.Value - ConversionUtils.cn_PSIAtmosphereConstant) * 6894.75728;
     }
   }
 }

@@ -49,7 +49,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
         private string xMOLELIQText = string.Empty;
         private double? xMOLELIQValue;
         private string xMOLELIQUnits = string.Empty;
-        private string xMOLVAPText = string.Empty;
+        private string xMOLEVAPText = string.Empty;
         private double? xMOLEVAPValue;
         private string xMOLEVAPUnits = string.Empty;
         #endregion
@@ -767,8 +767,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator.Data
 
         public string XMOLEVAPText
         {
-            get { return xMOLVAPText; }
-            set { xMOLVAPText = value; }
+            get { return xMOLEVAPText; }
+            set { xMOLEVAPText = value; }
         }
 
         public double? XMOLEVAPValue
