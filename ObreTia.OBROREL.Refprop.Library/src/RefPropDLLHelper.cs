@@ -72,7 +72,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             else if (acceptableErrors.Contains(requestData.iError))
             {
                 result.Pressure_MPa = requestData.Output[0];
-                result.LogInfoMessage(requestData.iError, requestData.hUnits.Trim());
+                result.LogInfoMessage(requestData.iError, requestData.hError.Trim());
             }
             else
             {
@@ -90,7 +90,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             else if (acceptableErrors.Contains(requestData.iError))
             {
                 result.Phase = requestData.hUnits.Trim('\0');
-                result.LogInfoMessage(requestData.iError, requestData.hUnits.Trim());
+                result.LogInfoMessage(requestData.iError, requestData.hError.Trim());
             }
             else
             {
@@ -256,7 +256,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             else if (acceptableErrors.Contains(requestData.iError))
             {
                 result.Pressure_MPa = requestData.Output[0];
-                result.LogInfoMessage(requestData.iError, requestData.hUnits.Trim());
+                result.LogInfoMessage(requestData.iError, requestData.hError.Trim());
             }
             else
             {
@@ -274,7 +274,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             else if (acceptableErrors.Contains(requestData.iError))
             {
                 result.Phase = requestData.hUnits.Trim();
-                result.LogInfoMessage(requestData.iError, requestData.hUnits.Trim());
+                result.LogInfoMessage(requestData.iError, requestData.hError.Trim());
             }
             else
             {
