@@ -76,7 +76,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -94,7 +94,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -113,7 +113,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -134,7 +134,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -159,7 +159,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -185,7 +185,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -204,7 +204,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -225,7 +225,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -260,7 +260,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -278,7 +278,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -297,7 +297,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -317,7 +317,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -336,7 +336,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -353,7 +353,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -372,7 +372,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -393,7 +393,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             }
             else
             {
-                RefpropError errorInfo = RunRefPropErrorMessage(requestData.iError);
+                RefpropError errorInfo = RunRefPropErrorMessage(requestData);
                 result.LogError(errorInfo.ErrorNumber, errorInfo.ErrorMessage);
             }
 
@@ -465,15 +465,22 @@ namespace ObreTia.OBROREL.Refprop.Library
             return wasCallSuccessful;
         }
 
-        private RefpropError RunRefPropErrorMessage(int errorNumber)
+        private RefpropError RunRefPropErrorMessage(RefPropExchanger functionData)
         {
 
             RefpropError errorInfo = new RefpropError();
-            errorInfo.ErrorNumber = errorNumber;
+            errorInfo.ErrorNumber = functionData.iError;
+
+            // the call itself failed: its exception is the cause, not an error code
+            if (functionData.HasException)
+            {
+                errorInfo.ErrorMessage = functionData.FunctionException.Message;
+                return errorInfo;
+            }
 
             try
             {
-                int iError = errorNumber;
+                int iError = functionData.iError;
 
                 //            hError = 255 length string... 
                 string hError = errorInfo.ErrorMessage;

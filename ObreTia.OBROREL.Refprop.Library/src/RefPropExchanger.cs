@@ -146,6 +146,7 @@ namespace ObreTia.OBROREL.Refprop.Library
             iError = 0;
             hError = string.Format("{0,-255}", " ");
             Output = new double[200];
+            FunctionException = null;
 
         }
     }
