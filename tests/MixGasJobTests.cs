@@ -63,6 +63,12 @@ namespace ObreTia.OBROREL.Refprop.Tests
                 Assert.True(mixture.CalculatedMixPressure_MPa > 0);
                 Assert.Equal(new double?[] { 0.79, 0.2, 0.01 }, mixture.GetGasComponents().Select(c => c.XMOLEVAPValue));
                 Assert.Single(FormDriver.CloseDialogs(FormDriver.Field<BarItem>(shell, "bbiReports").PerformClick));
+
+                // A later calculation that fails leaves nothing to print.
+                mixture.CylinderVolume = 1.0;
+                Assert.Equal(new[] { "REFPROP Error Information" }, FormDriver.CloseDialogs(calculate.PerformClick));
+                Assert.False(editor.CalculationHasRun);
+                Assert.False(FormDriver.Field<BarItem>(shell, "bbiReports").Enabled);
             }
         }
 

@@ -39,6 +39,11 @@ namespace ObreTia.OBROREL.Refprop.Tests
                     Assert.True(calculation.CalculatedMixPressure_MPa > 0);
                     Assert.Equal("SUPERCRITICAL", calculation.Phase);
                     Assert.Single(FormDriver.CloseDialogs(editor.PrintCalculation));
+
+                    // A later calculation that fails leaves nothing to print.
+                    calculation.CylinderVolume = 1.0;
+                    Assert.Equal(new[] { "REFPROP Error Information" }, FormDriver.CloseDialogs(editor.RunCalculation));
+                    Assert.False(editor.CalculationHasRun);
                 }
             }
         }

@@ -58,6 +58,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             if (result.HasError)
             {
                 MessageDisplay.DisplayErrorDlg(result.GetDLLErrorText(), "REFPROP Error Information");
+                calculationHasRun = false;
             }
             else
             {
