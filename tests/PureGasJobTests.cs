@@ -19,7 +19,10 @@ namespace ObreTia.OBROREL.Refprop.Tests
         {
             using (PureCalcWizard wizard = new PureCalcWizard(new AppSession(FormDriver.ApplicationName)))
             {
+                TextEdit overallMaxPressure = FormDriver.Field<TextEdit>(wizard, "teOverallMaxPressurePSIG");
+                Assert.Null(overallMaxPressure.EditValue);
                 FormDriver.Choose(wizard, "lueCylinderSizes", "CylinderSizeCode", "T");
+                Assert.Equal(2400.0, overallMaxPressure.EditValue);
                 FormDriver.Choose(wizard, "luePureGas", "ChemCode", "N2");
                 PureGasCalculation calculation = wizard.CurrentPureGas;
                 Assert.Equal(49.1, calculation.CylinderVolume);

@@ -89,7 +89,7 @@ namespace ObreTia.OBROREL.Refprop.Calculator
                     this.seTotalMixVolume.EditValue = currentPureGas.MixTotalVolume_Liters;
 
                     this.ceAllowOverfill.Checked = currentPureGas.ShouldAllow10PercentOverfill;
-                    this.teOverallMaxPressurePSIG.EditValue = currentPureGas.OverfillCylinderMaxPressurePSIG;
+                    this.teOverallMaxPressurePSIG.EditValue = currentPureGas.OverallMaximumPressurePSIG;
                 }
             }
 
@@ -139,6 +139,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator
                         this.currentPureGas.CylinderMaxPressurePSIG = null;
                     }
 
+                    this.teMaxOverfill.EditValue = currentPureGas.OverfillCylinderMaxPressurePSIG;
+                    this.teOverallMaxPressurePSIG.EditValue = currentPureGas.OverallMaximumPressurePSIG;
                 }
             }
         }
