@@ -16,6 +16,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator
     /// </summary>
     public class ProdCalcShell : BaseShell
     {
+        const int cn_UpdateCheckTimeoutMilliseconds = 5000;
+
         private System.ComponentModel.IContainer components;
 
         private DevExpress.XtraBars.Ribbon.RibbonPage rpProductionCalculator;
@@ -77,8 +79,8 @@ namespace ObreTia.OBROREL.Refprop.Calculator
             if (File.Exists(updaterFile))
             {
                 Process proc = System.Diagnostics.Process.Start(updaterFile, $@"/justcheck -url {Calculator.Properties.Settings.Default.ProgramUpdateURI}");
-                proc.WaitForExit();
-                if (proc.ExitCode == 0)
+                proc.WaitForExit(cn_UpdateCheckTimeoutMilliseconds);
+                if (proc.HasExited && proc.ExitCode == 0)
                 {
                     result = true;
                 }
