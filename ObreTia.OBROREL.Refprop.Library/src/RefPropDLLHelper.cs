@@ -471,7 +471,6 @@ namespace ObreTia.OBROREL.Refprop.Library
             RefpropError errorInfo = new RefpropError();
             errorInfo.ErrorNumber = functionData.iError;
 
-            // the call itself failed: its exception is the cause, not an error code
             if (functionData.HasException)
             {
                 errorInfo.ErrorMessage = functionData.FunctionException.Message;
